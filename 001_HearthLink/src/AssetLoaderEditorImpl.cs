@@ -1,0 +1,11 @@
+/*
+ * Loader implementation that NewAssetLoader uses by default; its LoadAsset has an empty body.
+ */
+using System;
+
+public class AssetLoaderEditorImpl : IAssetLoaderImpl
+{
+	public override void LoadAsset(string assetPath, Type type, NewAssetLoader.AssetLoadedCallback callback, object callbackData)
+	{
+	}
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// Reports success for any path without acting on it.
+/// </summary>
+public class ExcludeFromiClodeBackup
+{
+    public static bool addSkipBackupAttributeToItemAtPath(string path)
+    {
+        return true;
+    }
+}
