@@ -34,9 +34,21 @@ namespace HearthLink
         /// </summary>
         private Dictionary<string, IHttpRequestHandler> m_requestHandlers = new Dictionary<string, IHttpRequestHandler>();
 
+        /// <summary>
+        /// The HttpListener prefix that Run listens on, such as "http://localhost:8080/".
+        /// </summary>
+        public string ListenerPrefix { get; set; }
+
         public void Run()
         {
+#if HEARTHLINK_RELEASE_BUILD
             throw new Exception("WebServer is not supported in release builds.");
+#else
+            m_listener = new HttpListener();
+            m_listener.Prefixes.Add(ListenerPrefix);
+            m_listener.Start();
+            StartCoroutine(Listener());
+#endif
         }
 
         private IEnumerator Listener()

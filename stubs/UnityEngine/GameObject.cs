@@ -1,0 +1,82 @@
+// Stand-in for the Unity engine's GameObject: holds components and, in place of the engine's
+// player loop, runs one frame of them at each Step.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public class GameObject : Object
+	{
+		private readonly List<Component> m_components = new List<Component>();
+
+		public GameObject(string name)
+		{
+			this.name = name;
+		}
+
+		public T AddComponent<T>() where T : Component, new()
+		{
+			var component = new T();
+			component.gameObject = this;
+			m_components.Add(component);
+			component.SendMessage("Awake");
+			return component;
+		}
+
+		public T GetComponent<T>() where T : class
+		{
+			foreach (var component in m_components)
+			{
+				if (component is T found)
+					return found;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// One frame: Start once for each new behaviour, Update, then one step of each coroutine.
+		/// </summary>
+		public void Step()
+		{
+			foreach (var component in m_components.ToArray())
+			{
+				if (component is MonoBehaviour behaviour && m_components.Contains(component))
+					behaviour.RunFrame();
+			}
+		}
+
+		internal void RemoveComponent(Component component)
+		{
+			if (m_components.Remove(component))
+				component.SendMessage("OnDestroy");
+		}
+
+		internal void DestroyComponents()
+		{
+			foreach (var component in m_components.ToArray())
+				RemoveComponent(component);
+		}
+	}
+
+	public class Component : Object
+	{
+		public GameObject gameObject { get; internal set; }
+
+		/// <summary>
+		/// Calls the engine message of that name (Awake, Start, Update, OnDestroy) where the
+		/// script declares one, public or private, as the engine does.
+		/// </summary>
+		internal void SendMessage(string method)
+		{
+			for (var type = GetType(); type != null; type = type.BaseType)
+			{
+				var info = type.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, System.Type.EmptyTypes, null);
+				if (info != null)
+				{
+					info.Invoke(this, null);
+					return;
+				}
+			}
+		}
+	}
+}
