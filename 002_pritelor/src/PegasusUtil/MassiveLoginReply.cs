@@ -12,6 +12,7 @@
 
 using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
 
 namespace PegasusUtil {
 
