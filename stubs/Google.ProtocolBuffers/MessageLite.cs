@@ -26,10 +26,30 @@ namespace Google.ProtocolBuffers
 		IMessageLite WeakBuildPartial();
 	}
 
-	/// <summary>Extensions known to a parse; the messages here name only the empty one.</summary>
+	/// <summary>Extensions known to a parse, by the message they extend and their field number.</summary>
 	public sealed class ExtensionRegistry
 	{
 		public static readonly ExtensionRegistry Empty = new ExtensionRegistry();
+
+		private readonly Dictionary<(System.Type, int), object> extensions = new Dictionary<(System.Type, int), object>();
+
+		public void Add<TContaining, TExtension>(GeneratedExtensionLite<TContaining, TExtension> extension)
+			where TContaining : IMessageLite
+		{
+			extensions[(typeof(TContaining), extension.Number)] = extension;
+		}
+	}
+
+	/// <summary>A field declared outside the message it extends.</summary>
+	public sealed class GeneratedExtensionLite<TContaining, TExtension> where TContaining : IMessageLite
+	{
+		public GeneratedExtensionLite(string fullName, TContaining containingTypeDefaultInstance, object enumTypeMap,
+			TExtension defaultValue, object messageDefaultInstance, int number, Descriptors.FieldType fieldType)
+		{
+			Number = number;
+		}
+
+		public int Number { get; }
 	}
 
 	public abstract class AbstractMessageLite<TMessage, TBuilder> : IMessageLite
