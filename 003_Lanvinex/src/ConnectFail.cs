@@ -15,7 +15,7 @@ namespace Lanvinex
     {
     namespace Network
     {
-      public class ConnectFail : global::ProtoBuf.IProtoBuf
+      public class ConnectFail : global::Lanvinex.Telemetry.IProtoBuf
       {
         /// <summary>
         /// Public flags kept in step by the setters. A null string or empty nullable clears a flag,
@@ -198,7 +198,7 @@ namespace Lanvinex
                 if (stream.Position == limit)
                   break;
                 else
-                  throw new global::ProtoBuf.ProtocolBufferException("Read past max limit");
+                  throw new global::Lanvinex.Telemetry.ProtocolBufferException("Read past max limit");
               }
             }
             int num = stream.ReadByte();
@@ -219,52 +219,52 @@ namespace Lanvinex
             switch (num)
             {
               case 10:
-                instance.Name = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Name = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 18:
-                instance.Address4 = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Address4 = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 50:
-                instance.Address6 = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Address6 = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 24:
-                instance.Port = global::ProtoBuf.ProtocolParser.ReadUInt32(stream);
+                instance.Port = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt32(stream);
                 continue;
               case 32:
-                instance.LatencyMs = global::ProtoBuf.ProtocolParser.ReadUInt32(stream);
+                instance.LatencyMs = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt32(stream);
                 continue;
               case 42:
-                instance.Reason = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Reason = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 56:
-                instance.SessionId = global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.SessionId = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               case 64:
                 // The unsigned varint is reinterpreted as signed, which restores a negative code
                 // written by Serialize.
-                instance.ErrorCode = (long)global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.ErrorCode = (long)global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               default:
               {
                 // Keys longer than one byte, or single-byte keys with no case above, are decoded
                 // here.
-                global::ProtoBuf.Key key = global::ProtoBuf.ProtocolParser.ReadKey((byte)num, stream);
+                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)num, stream);
                 switch (key.Field)
                 {
                   case 0:
-                    throw new global::ProtoBuf.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
+                    throw new global::Lanvinex.Telemetry.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                   // Host is field 102, whose key needs two bytes, so it arrives only through this
                   // branch.
                   case 102:
-                    if (key.WireType == global::ProtoBuf.Wire.LengthDelimited)
+                    if (key.WireType == global::Lanvinex.Telemetry.Wire.LengthDelimited)
                     {
-                      instance.Host = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                      instance.Host = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                     }
                     continue;
                 }
                 
                 // Other fields are skipped by wire type rather than rejected.
-                global::ProtoBuf.ProtocolParser.SkipKey(stream, key);
+                global::Lanvinex.Telemetry.ProtocolParser.SkipKey(stream, key);
                 continue;
               }
             }
@@ -282,22 +282,22 @@ namespace Lanvinex
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, ConnectFail instance)
         {
-          var msWriter = global::ProtoBuf.ProtocolParser.Stack.Pop();
+          var msWriter = global::Lanvinex.Telemetry.ProtocolParser.Stack.Pop();
           
           if (instance.HasName)
           {
             stream.WriteByte(10);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
           }
           if (instance.HasAddress4)
           {
             stream.WriteByte(18);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address4));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address4));
           }
           if (instance.HasAddress6)
           {
             stream.WriteByte(50);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address6));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address6));
           }
           if (instance.HasHost)
           {
@@ -305,36 +305,36 @@ namespace Lanvinex
             // bits plus wire type 2.
             stream.WriteByte(178);
             stream.WriteByte(6);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Host));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Host));
           }
           if (instance.HasPort)
           {
             stream.WriteByte(24);
-            global::ProtoBuf.ProtocolParser.WriteUInt32(stream, instance.Port.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt32(stream, instance.Port.Value);
           }
           if (instance.HasLatencyMs)
           {
             stream.WriteByte(32);
-            global::ProtoBuf.ProtocolParser.WriteUInt32(stream, instance.LatencyMs.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt32(stream, instance.LatencyMs.Value);
           }
           if (instance.HasReason)
           {
             stream.WriteByte(42);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Reason));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Reason));
           }
           if (instance.HasSessionId)
           {
             stream.WriteByte(56);
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, instance.SessionId.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, instance.SessionId.Value);
           }
           if (instance.HasErrorCode)
           {
             stream.WriteByte(64);
             // A negative error code is written as its unsigned bit pattern, which takes ten varint
             // bytes.
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, (ulong)instance.ErrorCode.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, (ulong)instance.ErrorCode.Value);
           }
-          global::ProtoBuf.ProtocolParser.Stack.Push(msWriter);
+          global::Lanvinex.Telemetry.ProtocolParser.Stack.Push(msWriter);
         }
       }
       

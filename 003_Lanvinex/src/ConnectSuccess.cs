@@ -15,7 +15,7 @@ namespace Lanvinex
     {
     namespace Network
     {
-      public class ConnectSuccess : global::ProtoBuf.IProtoBuf
+      public class ConnectSuccess : global::Lanvinex.Telemetry.IProtoBuf
       {
         /// <summary>
         /// The setters maintain these public flags. Null clears a flag, and an empty string still
@@ -166,7 +166,7 @@ namespace Lanvinex
                 if (stream.Position == limit)
                   break;
                 else
-                  throw new global::ProtoBuf.ProtocolBufferException("Read past max limit");
+                  throw new global::Lanvinex.Telemetry.ProtocolBufferException("Read past max limit");
               }
             }
             int num = stream.ReadByte();
@@ -187,43 +187,43 @@ namespace Lanvinex
             switch (num)
             {
               case 10:
-                instance.Name = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Name = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 18:
-                instance.Address4 = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Address4 = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 42:
-                instance.Address6 = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Address6 = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 24:
-                instance.Port = global::ProtoBuf.ProtocolParser.ReadUInt32(stream);
+                instance.Port = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt32(stream);
                 continue;
               case 32:
-                instance.LatencyMs = global::ProtoBuf.ProtocolParser.ReadUInt32(stream);
+                instance.LatencyMs = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt32(stream);
                 continue;
               case 48:
-                instance.SessionId = global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.SessionId = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               default:
               {
                 // Decodes keys that span more than one byte or match no case above.
-                global::ProtoBuf.Key key = global::ProtoBuf.ProtocolParser.ReadKey((byte)num, stream);
+                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)num, stream);
                 switch (key.Field)
                 {
                   case 0:
-                    throw new global::ProtoBuf.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
+                    throw new global::Lanvinex.Telemetry.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                   // Field 102 needs a two-byte key, so Host can only be read in this branch.
                   case 102:
-                    if (key.WireType == global::ProtoBuf.Wire.LengthDelimited)
+                    if (key.WireType == global::Lanvinex.Telemetry.Wire.LengthDelimited)
                     {
-                      instance.Host = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                      instance.Host = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                     }
                     continue;
                 }
                 
                 // Unknown fields are skipped by wire type, so extra fields from a sender do not
                 // break parsing.
-                global::ProtoBuf.ProtocolParser.SkipKey(stream, key);
+                global::Lanvinex.Telemetry.ProtocolParser.SkipKey(stream, key);
                 continue;
               }
             }
@@ -242,22 +242,22 @@ namespace Lanvinex
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, ConnectSuccess instance)
         {
-          var msWriter = global::ProtoBuf.ProtocolParser.Stack.Pop();
+          var msWriter = global::Lanvinex.Telemetry.ProtocolParser.Stack.Pop();
           
           if (instance.HasName)
           {
             stream.WriteByte(10);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
           }
           if (instance.HasAddress4)
           {
             stream.WriteByte(18);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address4));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address4));
           }
           if (instance.HasAddress6)
           {
             stream.WriteByte(42);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address6));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address6));
           }
           if (instance.HasHost)
           {
@@ -265,25 +265,25 @@ namespace Lanvinex
             // wire type 2.
             stream.WriteByte(178);
             stream.WriteByte(6);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Host));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Host));
           }
           if (instance.HasPort)
           {
             stream.WriteByte(24);
-            global::ProtoBuf.ProtocolParser.WriteUInt32(stream, instance.Port.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt32(stream, instance.Port.Value);
           }
           if (instance.HasLatencyMs)
           {
             stream.WriteByte(32);
-            global::ProtoBuf.ProtocolParser.WriteUInt32(stream, instance.LatencyMs.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt32(stream, instance.LatencyMs.Value);
           }
           if (instance.HasSessionId)
           {
             // SessionId is written as an unsigned varint under key 48.
             stream.WriteByte(48);
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, instance.SessionId.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, instance.SessionId.Value);
           }
-          global::ProtoBuf.ProtocolParser.Stack.Push(msWriter);
+          global::Lanvinex.Telemetry.ProtocolParser.Stack.Push(msWriter);
         }
       }
       

@@ -16,7 +16,7 @@ namespace Lanvinex
     {
     namespace Network
     {
-      public class Disconnect : global::ProtoBuf.IProtoBuf
+      public class Disconnect : global::Lanvinex.Telemetry.IProtoBuf
       {
         /// <summary>
         /// The Has flags are public fields that the setters maintain. Assigning null or an empty
@@ -225,7 +225,7 @@ namespace Lanvinex
                 if (stream.Position == limit)
                   break;
                 else
-                  throw new global::ProtoBuf.ProtocolBufferException("Read past max limit");
+                  throw new global::Lanvinex.Telemetry.ProtocolBufferException("Read past max limit");
               }
             }
             int num = stream.ReadByte();
@@ -246,58 +246,58 @@ namespace Lanvinex
             switch (num)
             {
               case 10:
-                instance.Name = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Name = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 18:
-                instance.Address4 = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Address4 = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 50:
-                instance.Address6 = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Address6 = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 24:
-                instance.Port = global::ProtoBuf.ProtocolParser.ReadUInt32(stream);
+                instance.Port = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt32(stream);
                 continue;
               case 32:
                 // The enum cast does no range check, so an unknown reason number is kept as an
                 // undefined Reason value.
-                instance.Reason_ = (Disconnect.Reason)global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.Reason_ = (Disconnect.Reason)global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               case 40:
-                instance.DurationMs = global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.DurationMs = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               case 58:
-                instance.Description = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                instance.Description = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                 continue;
               case 64:
-                instance.SessionId = global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.SessionId = global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               case 72:
                 // Reads the varint as unsigned and reinterprets its bits, so a negative code
                 // written by Serialize comes back unchanged.
-                instance.ErrorCode = (long)global::ProtoBuf.ProtocolParser.ReadUInt64(stream);
+                instance.ErrorCode = (long)global::Lanvinex.Telemetry.ProtocolParser.ReadUInt64(stream);
                 continue;
               default:
               {
                 // Keys longer than one byte, and single-byte keys that no case above matches, are
                 // decoded here.
-                global::ProtoBuf.Key key = global::ProtoBuf.ProtocolParser.ReadKey((byte)num, stream);
+                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)num, stream);
                 switch (key.Field)
                 {
                   case 0:
-                    throw new global::ProtoBuf.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
+                    throw new global::Lanvinex.Telemetry.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                   // The key for field 102 does not fit in one byte, so Host can only be reached
                   // through this branch.
                   case 102:
-                    if (key.WireType == global::ProtoBuf.Wire.LengthDelimited)
+                    if (key.WireType == global::Lanvinex.Telemetry.Wire.LengthDelimited)
                     {
-                      instance.Host = global::ProtoBuf.ProtocolParser.ReadString(stream);
+                      instance.Host = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
                     }
                     continue;
                 }
                 
                 // Unknown fields are skipped according to their wire type, so messages carrying
                 // extra fields still parse.
-                global::ProtoBuf.ProtocolParser.SkipKey(stream, key);
+                global::Lanvinex.Telemetry.ProtocolParser.SkipKey(stream, key);
                 continue;
               }
             }
@@ -316,22 +316,22 @@ namespace Lanvinex
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, Disconnect instance)
         {
-          var msWriter = global::ProtoBuf.ProtocolParser.Stack.Pop();
+          var msWriter = global::Lanvinex.Telemetry.ProtocolParser.Stack.Pop();
           
           if (instance.HasName)
           {
             stream.WriteByte(10);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
           }
           if (instance.HasAddress4)
           {
             stream.WriteByte(18);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address4));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address4));
           }
           if (instance.HasAddress6)
           {
             stream.WriteByte(50);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address6));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Address6));
           }
           if (instance.HasHost)
           {
@@ -339,40 +339,40 @@ namespace Lanvinex
             // bits 50 plus the continuation bit, followed by 6.
             stream.WriteByte(178);
             stream.WriteByte(6);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Host));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Host));
           }
           if (instance.HasPort)
           {
             stream.WriteByte(24);
-            global::ProtoBuf.ProtocolParser.WriteUInt32(stream, instance.Port.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt32(stream, instance.Port.Value);
           }
           if (instance.HasReason_)
           {
             stream.WriteByte(32);
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, (ulong)instance.Reason_.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, (ulong)instance.Reason_.Value);
           }
           if (instance.HasDurationMs)
           {
             stream.WriteByte(40);
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, instance.DurationMs.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, instance.DurationMs.Value);
           }
           if (instance.HasDescription)
           {
             stream.WriteByte(58);
-            global::ProtoBuf.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Description));
+            global::Lanvinex.Telemetry.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Description));
           }
           if (instance.HasSessionId)
           {
             stream.WriteByte(64);
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, instance.SessionId.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, instance.SessionId.Value);
           }
           if (instance.HasErrorCode)
           {
             stream.WriteByte(72);
             // A negative code turns into a large unsigned value, which takes a ten-byte varint.
-            global::ProtoBuf.ProtocolParser.WriteUInt64(stream, (ulong)instance.ErrorCode.Value);
+            global::Lanvinex.Telemetry.ProtocolParser.WriteUInt64(stream, (ulong)instance.ErrorCode.Value);
           }
-          global::ProtoBuf.ProtocolParser.Stack.Push(msWriter);
+          global::Lanvinex.Telemetry.ProtocolParser.Stack.Push(msWriter);
         }
       }
       

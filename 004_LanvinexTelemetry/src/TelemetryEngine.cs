@@ -343,7 +343,7 @@ namespace Lanvinex.Telemetry
             Logger.LogInfo("Platform.DeviceId='{0}'", platform.DeviceId);
 
             if (context.Identity == null) {
-                context.Identity = new IdentityContextExtensions.IdentityInfo();
+                context.Identity = new Lanvinex.Telemetry.Extension.IdentifierInfo();
             }
             context.Identity.AdvertisingId = platform.AdvertisingId;
             context.Identity.DeviceId = platform.DeviceId;
@@ -432,7 +432,7 @@ namespace Lanvinex.Telemetry
 
             if (context.Identity == null)
             {
-                context.Identity = new IdentityContextExtensions.IdentityInfo();
+                context.Identity = new Lanvinex.Telemetry.Extension.IdentifierInfo();
             }
 
             if (!context.Identity.HasAndroidId)

@@ -13,6 +13,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Collections.Generic;
+using Lanvinex.Telemetry.Extension;
 
 namespace Lanvinex.Telemetry
 {
@@ -439,7 +440,7 @@ namespace Lanvinex.Telemetry
             if (Options == null)
             {
                 logger_.LogError("Lanvinex.Telemetry.Service: internal Options is null");
-                Options = new ServiceOptions(isClient: true);
+                Options = new ServiceOptions(allowReflectionDefaults: true);
             }
 
             if (Options.DefaultContext == null)
@@ -494,7 +495,7 @@ namespace Lanvinex.Telemetry
             if (Options == null)
             {
                 logger_.LogError("Lanvinex.Telemetry.Service: internal Options is null");
-                Options = new ServiceOptions(isClient: true);
+                Options = new ServiceOptions(allowReflectionDefaults: true);
             }
 
             if (Options.DefaultContext == null)
@@ -1193,6 +1194,8 @@ namespace Lanvinex.Telemetry
                         stats_.MessagesDropped++;
                     }
                 }
+                // Retried messages are not sent yet: they are counted when an answer says so.
+                return;
             }
 
             if (permanentFail)
