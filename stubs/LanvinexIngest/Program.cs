@@ -1,6 +1,7 @@
 // Start of the ingest stand-in: listens on LANVINEX_INGEST_PREFIX (default http://localhost:8000/)
 // until SIGTERM or Ctrl+C.
 using System;
+using System.Runtime.InteropServices;
 using System.Threading;
 
 namespace LanvinexIngest
@@ -11,8 +12,8 @@ namespace LanvinexIngest
 		{
 			string prefix = Environment.GetEnvironmentVariable("LANVINEX_INGEST_PREFIX") ?? "http://localhost:8000/";
 			var stop = new ManualResetEventSlim();
-			Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };
-			AppDomain.CurrentDomain.ProcessExit += (sender, e) => stop.Set();
+			using (PosixSignalRegistration.Create(PosixSignal.SIGTERM, context => { context.Cancel = true; stop.Set(); }))
+			using (PosixSignalRegistration.Create(PosixSignal.SIGINT, context => { context.Cancel = true; stop.Set(); }))
 			using (var server = new IngestServer(prefix))
 			{
 				server.Start();
