@@ -1,10 +1,11 @@
 /*
- * Does the engine's part: creates a game object, adds the project's components, runs frames
- * until SIGTERM or Ctrl+C, then destroys them.
+ * Does the engine's part: creates a game object, adds the project's components and the telemetry
+ * engine, runs frames until SIGTERM or Ctrl+C, then shuts the telemetry down and destroys them.
  */
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
+using Lanvinex.Telemetry;
 using UnityEngine;
 
 namespace Start
@@ -23,7 +24,25 @@ namespace Start
 			webServer.ListenerPrefix = Setting("HEARTHLINK_PREFIX", "http://localhost:8080/");
 			webServer.Run();
 			Debug.Log("HearthLink web server listening on " + webServer.ListenerPrefix);
+			var telemetryOptions = ServiceFactory.MakeServiceOptions("HearthLink");
+			telemetryOptions.CustomHostName = Setting("LANVINEX_INGEST_URL", "http://localhost:8000");
+			TelemetryEngine.AttachToGameObject(gameObject, telemetryOptions);
+			Debug.Log("Telemetry sent to " + telemetryOptions.CustomHostName + "/data");
 			return gameObject;
+		}
+
+		/// <summary>One frame: the game object's components, then the telemetry engine.</summary>
+		public static void Frame(GameObject gameObject)
+		{
+			gameObject.Step();
+			TelemetryEngine.Instance.Update();
+		}
+
+		/// <summary>Drains the telemetry, then destroys the components.</summary>
+		public static void Stop(GameObject gameObject)
+		{
+			TelemetryEngine.Instance.Shutdown();
+			UnityEngine.Object.Destroy(gameObject);
 		}
 
 		public static void Main()
@@ -35,9 +54,9 @@ namespace Start
 				var gameObject = CreateGame();
 				while (!stop.Wait(15))
 				{
-					gameObject.Step();
+					Frame(gameObject);
 				}
-				UnityEngine.Object.Destroy(gameObject);
+				Stop(gameObject);
 				Debug.Log("Stopped.");
 			}
 		}

@@ -1,8 +1,10 @@
-// Runs the game as the start program builds it, with settings pointing at a test folder and port.
+// Runs the game as the start program builds it, with settings pointing at a test folder and ports.
 using System;
 using System.IO;
+using System.Reflection;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Lanvinex.Telemetry;
 using UnityEngine;
 using Xunit;
 
@@ -13,6 +15,7 @@ namespace Tests
 	public sealed class Game : IDisposable
 	{
 		public const string Prefix = "http://localhost:18080/";
+		public const string IngestPrefix = "http://localhost:18000/";
 		public readonly string DataPath = Path.Combine(Path.GetTempPath(), "hearthlink-tests-" + Guid.NewGuid().ToString("N"));
 		public readonly GameObject GameObject;
 		private readonly HttpClient m_client = new HttpClient { BaseAddress = new Uri(Prefix) };
@@ -24,6 +27,9 @@ namespace Tests
 			Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(DataPath, "Persistent"));
 			Environment.SetEnvironmentVariable("HEARTHLINK_PREFIX", Prefix);
 			Environment.SetEnvironmentVariable("HEARTHLINK_ROOT", "/site/");
+			Environment.SetEnvironmentVariable("LANVINEX_INGEST_URL", IngestPrefix.TrimEnd('/'));
+			// The engine is one per process; each game of the tests starts a new one.
+			typeof(TelemetryEngine).GetField("singleton", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 			GameObject = Start.Program.CreateGame();
 		}
 
@@ -31,14 +37,20 @@ namespace Tests
 		public HttpResponseMessage Send(HttpRequestMessage request)
 		{
 			Task<HttpResponseMessage> task = m_client.SendAsync(request);
+			RunFramesUntil(() => task.IsCompleted);
+			return task.Result;
+		}
+
+		/// <summary>Runs frames as the start does until the condition holds, 10 s at most.</summary>
+		public void RunFramesUntil(Func<bool> condition)
+		{
 			var deadline = DateTime.UtcNow.AddSeconds(10);
-			while (!task.IsCompleted && DateTime.UtcNow < deadline)
+			while (!condition() && DateTime.UtcNow < deadline)
 			{
-				GameObject.Step();
+				Start.Program.Frame(GameObject);
 				System.Threading.Thread.Sleep(1);
 			}
-			Assert.True(task.IsCompleted, "no answer within 10 s");
-			return task.Result;
+			Assert.True(condition(), "not done within 10 s");
 		}
 
 		public HttpResponseMessage Get(string url)
@@ -48,7 +60,7 @@ namespace Tests
 
 		public void Dispose()
 		{
-			UnityEngine.Object.Destroy(GameObject);
+			Start.Program.Stop(GameObject);
 			m_client.Dispose();
 			Directory.Delete(DataPath, true);
 		}

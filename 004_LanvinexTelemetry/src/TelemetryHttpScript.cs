@@ -402,8 +402,9 @@ namespace Lanvinex.Telemetry
         /// <param name="state">State.</param>
         private bool ProcessResponse(WwwState state)
         {
-            // A non-empty WWW error produces a 499 error response with the error text. Otherwise
-            // every response header is copied into the HttpResponse.
+            // A non-empty WWW error means no answer came: it produces a -1 error response with the
+            // error text, which the service retries. Otherwise every response header is copied
+            // into the HttpResponse.
             if (string.IsNullOrEmpty(state.www.error))
             {
                 HttpResponse response = new HttpResponse();
@@ -442,8 +443,8 @@ namespace Lanvinex.Telemetry
             }
             else
             {
-                const int badRequestStatus = 499;
-                HandleError(state.handler, state.www.error, badRequestStatus);
+                const int noAnswerStatus = -1;
+                HandleError(state.handler, state.www.error, noAnswerStatus);
             }
             // The method always returns true, so WaitForRequest removes the entry after every
             // response, whether success or error.

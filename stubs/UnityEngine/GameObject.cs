@@ -16,7 +16,12 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			var component = new T();
+			return (T)AddComponent(typeof(T));
+		}
+
+		public Component AddComponent(System.Type componentType)
+		{
+			var component = (Component)System.Activator.CreateInstance(componentType);
 			component.gameObject = this;
 			m_components.Add(component);
 			component.SendMessage("Awake");
