@@ -1,6 +1,7 @@
 /*
- * Does the engine's part: creates a game object, adds the project's components and the telemetry
- * engine, runs frames until SIGTERM or Ctrl+C, then shuts the telemetry down and destroys them.
+ * Does the engine's part as the mobile client (built with UNITY_MOBILE): creates a game object, adds
+ * the project's components, the telemetry engine and the King SDK tracking controller, runs frames
+ * until SIGTERM or Ctrl+C, then shuts the telemetry and the tracking down and destroys them.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -12,6 +13,8 @@ namespace Start
 {
 	public static class Program
 	{
+		public static KingSdkController Tracking { get; private set; }
+
 		/// <summary>
 		/// Adds the components as the game would and starts them; settings come from the
 		/// environment, with defaults that work on this machine.
@@ -28,6 +31,8 @@ namespace Start
 			telemetryOptions.CustomHostName = Setting("LANVINEX_INGEST_URL", "http://localhost:8000");
 			TelemetryEngine.AttachToGameObject(gameObject, telemetryOptions);
 			Debug.Log("Telemetry sent to " + telemetryOptions.CustomHostName + "/data");
+			Tracking = new KingSdkController();
+			Tracking.Start();
 			return gameObject;
 		}
 
@@ -36,12 +41,14 @@ namespace Start
 		{
 			gameObject.Step();
 			TelemetryEngine.Instance.Update();
+			Tracking.Update();
 		}
 
-		/// <summary>Drains the telemetry, then destroys the components.</summary>
+		/// <summary>Drains the telemetry, ends the tracking, then destroys the components.</summary>
 		public static void Stop(GameObject gameObject)
 		{
 			TelemetryEngine.Instance.Shutdown();
+			Tracking.Destroy();
 			UnityEngine.Object.Destroy(gameObject);
 		}
 

@@ -20,9 +20,15 @@ namespace Tests
 		public readonly GameObject GameObject;
 		private readonly HttpClient m_client = new HttpClient { BaseAddress = new Uri(Prefix) };
 
-		public Game()
+		/// <param name="withCertificate">Whether the data folder holds the King SDK's ca-bundle.crt resource.</param>
+		public Game(bool withCertificate = true)
 		{
 			Directory.CreateDirectory(DataPath);
+			if (withCertificate)
+			{
+				Directory.CreateDirectory(Path.Combine(DataPath, "Resources"));
+				File.WriteAllText(Path.Combine(DataPath, "Resources", "ca-bundle.crt.bytes"), "# test bundle\n");
+			}
 			Environment.SetEnvironmentVariable("UNITY_DATA_PATH", DataPath);
 			Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(DataPath, "Persistent"));
 			Environment.SetEnvironmentVariable("HEARTHLINK_PREFIX", Prefix);

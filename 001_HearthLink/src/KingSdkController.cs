@@ -65,7 +65,7 @@ public sealed class KingSdkController
 			sdkConfig.Add(ConfigKey.ScreenHeight,            Screen.height.ToString());
 			sdkConfig.Add(ConfigKey.KingAppId,               KingAppId.ToString());
 			sdkConfig.Add(ConfigKey.ClientVersion,           25252.ToString());
-			sdkConfig.Add(ConfigKey.SslPemFilePath,          KingSdkCertificateProperties.GetSslPemFilePath("ca-bundle.crt"));
+			sdkConfig.Add(ConfigKey.SslPemFilePath,          CertificateProperties.GetSslPemFilePath("ca-bundle.crt"));
 			sdkConfig.Add(ConfigKey.FacebookAppId,           Facebook.Unity.FB.AppId ?? string.Empty);
 			sdkConfig.Add(ConfigKey.GiftingEnabled,          "false");
 			sdkConfig.Add(ConfigKey.Engine,                  "Unity");

@@ -1,6 +1,6 @@
-// Stand-in for the Unity engine's Application, RuntimePlatform, SystemInfo, Time and Debug: paths
-// come from settings, the platform and device from this machine (never a mobile device), logs go
-// to the console.
+// Stand-in for the Unity engine's Application, RuntimePlatform, SystemInfo, Screen, Time and Debug:
+// paths come from settings, the platform and device from this machine (never a mobile device), logs
+// go to the console.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -16,10 +16,10 @@ namespace UnityEngine
 			get { return Setting("UNITY_DATA_PATH", "Assets"); }
 		}
 
-		/// <summary>UNITY_PERSISTENT_DATA_PATH, else the Persistent folder of the current directory.</summary>
+		/// <summary>UNITY_PERSISTENT_DATA_PATH, else the Persistent folder of the current directory; made if missing, as the engine has it.</summary>
 		public static string persistentDataPath
 		{
-			get { return Setting("UNITY_PERSISTENT_DATA_PATH", "Persistent"); }
+			get { return Directory.CreateDirectory(Setting("UNITY_PERSISTENT_DATA_PATH", "Persistent")).FullName; }
 		}
 
 		public static RuntimePlatform platform
@@ -99,6 +99,20 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>There is no screen here: the size is fixed at 1920 x 1080.</summary>
+	public static class Screen
+	{
+		public static int width
+		{
+			get { return 1920; }
+		}
+
+		public static int height
+		{
+			get { return 1080; }
+		}
+	}
+
 	public static class Time
 	{
 		private static readonly Stopwatch s_sinceStartup = Stopwatch.StartNew();
@@ -120,6 +134,16 @@ namespace UnityEngine
 		public static void LogError(object message)
 		{
 			Console.Error.WriteLine(message);
+		}
+
+		public static void LogFormat(string format, params object[] args)
+		{
+			Log(string.Format(format, args));
+		}
+
+		public static void LogErrorFormat(string format, params object[] args)
+		{
+			LogError(string.Format(format, args));
 		}
 	}
 }
