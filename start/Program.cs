@@ -22,6 +22,7 @@ namespace Start
 		public static GameObject CreateGame()
 		{
 			var gameObject = new GameObject("HearthLink");
+			gameObject.AddComponent<ApplicationMgr>();
 			var webServer = gameObject.AddComponent<HearthLink.WebServer>();
 			webServer.ResourceRootPath = Setting("HEARTHLINK_ROOT", "site");
 			webServer.ListenerPrefix = Setting("HEARTHLINK_PREFIX", "http://localhost:8080/");

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's MonoBehaviour and Coroutine: the frame loop calls Start and
-// Update, and coroutines advance one step a frame, nested enumerators and coroutines included.
+// Update, and coroutines advance one step a frame, nested enumerators and coroutines included; a
+// yielded coroutine or AsyncOperation is waited for.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -9,6 +10,7 @@ namespace UnityEngine
 	{
 		private readonly Stack<IEnumerator> m_stack = new Stack<IEnumerator>();
 		private Coroutine m_waitFor;
+		private AsyncOperation m_waitForOperation;
 
 		internal Coroutine(IEnumerator routine)
 		{
@@ -19,13 +21,14 @@ namespace UnityEngine
 
 		/// <summary>
 		/// Runs the innermost enumerator up to its next yield; a yielded enumerator is run as a
-		/// nested call and a yielded coroutine is waited for.
+		/// nested call and a yielded coroutine or AsyncOperation is waited for.
 		/// </summary>
 		internal void MoveNext()
 		{
-			if (m_waitFor != null && !m_waitFor.IsDone)
+			if ((m_waitFor != null && !m_waitFor.IsDone) || (m_waitForOperation != null && !m_waitForOperation.isDone))
 				return;
 			m_waitFor = null;
+			m_waitForOperation = null;
 			while (m_stack.Count > 0)
 			{
 				var top = m_stack.Peek();
@@ -43,6 +46,8 @@ namespace UnityEngine
 				}
 				if (top.Current is Coroutine other && !other.IsDone)
 					m_waitFor = other;
+				if (top.Current is AsyncOperation operation && !operation.isDone)
+					m_waitForOperation = operation;
 				return;
 			}
 		}

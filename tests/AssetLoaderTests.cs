@@ -1,0 +1,60 @@
+// The asset loaders, with coroutines run by the ApplicationMgr of the start's game object.
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+	public class AssetLoaderTests
+	{
+		[Fact]
+		public void NewAssetLoaderTurnsThePathIntoItsAssetsFormAndNamesItsBundle()
+		{
+			var logged = new StringWriter();
+			TextWriter console = Console.Out;
+			Console.SetOut(logged);
+			try
+			{
+				NewAssetLoader.Get().LoadAsset("\\Cards\\Foo.txt", typeof(TextAsset), (path, asset, data) => { }, null);
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			Assert.Same(NewAssetLoader.Get(), NewAssetLoader.Get());
+			Assert.Equal("AssetBundle for Assets/Cards/Foo.txt = Cards.unity3d", logged.ToString().Trim());
+			Assert.Equal("Assets/Cards/Foo.txt", NewAssetLoader.SanitizeAssetPath("//Assets//Cards/Foo.txt"));
+		}
+
+		[Fact]
+		public void TheBundleLoaderHandsTheAssetOfItsFolderBundleToTheCallback()
+		{
+			using (var game = new Game())
+			{
+				string root = Path.Combine(game.DataPath, "bundles");
+				Directory.CreateDirectory(Path.Combine(root, "Cards"));
+				using (ZipArchive bundle = ZipFile.Open(Path.Combine(root, "Cards", "Heroes.unity3d"), ZipArchiveMode.Create))
+				using (var writer = new StreamWriter(bundle.CreateEntry("Assets/Cards/Heroes/Jaina.txt").Open()))
+					writer.Write("mage");
+
+				string loadedPath = null;
+				UnityEngine.Object loaded = null;
+				object loadedData = null;
+				new AssetLoaderBundleFileImpl(root).LoadAsset("Assets/Cards/Heroes/Jaina.txt", typeof(TextAsset), (path, asset, data) =>
+				{
+					loadedPath = path;
+					loaded = asset;
+					loadedData = data;
+				}, 7);
+				game.RunFramesUntil(() => loadedPath != null);
+
+				Assert.Equal("Assets/Cards/Heroes/Jaina.txt", loadedPath);
+				Assert.Equal("mage", Encoding.UTF8.GetString(Assert.IsType<TextAsset>(loaded).bytes));
+				Assert.Equal(7, loadedData);
+			}
+		}
+	}
+}
