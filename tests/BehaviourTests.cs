@@ -1,4 +1,7 @@
 // The game's behaviours on game objects of the Unity stand-in, run by the start's frames.
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -21,6 +24,36 @@ namespace Tests
 				Assert.True(emitter.emit);
 				effect.StopEmitter1();
 				Assert.False(emitter.emit);
+			}
+		}
+	
+
+		[Fact]
+		public void HierarchyComparerSavesTheActiveObjectsOnSAndLogsBothCountsOnC()
+		{
+			TextWriter console = Console.Out;
+			var logged = new StringWriter();
+			Console.SetOut(logged);
+			try
+			{
+				using (var game = new Game())
+				{
+					game.GameObject.AddComponent<HierarchyComparer>();
+					Console.SetIn(new StringReader("s"));
+					game.RunFramesUntil(() => logged.ToString().Contains("Saved new hierarchy snapshot."));
+					int saved = int.Parse(Regex.Match(logged.ToString(), "GO count: (\\d+)").Groups[1].Value);
+
+					var added = new GameObject("added");
+					Console.SetIn(new StringReader("c"));
+					game.RunFramesUntil(() => logged.ToString().Contains("Current hierarchy"));
+					Assert.Contains($"Saved hierarchy GO count: {saved}. Current hierarchy GO count: {saved + 1}.", logged.ToString());
+					UnityEngine.Object.Destroy(added);
+				}
+			}
+			finally
+			{
+				Console.SetOut(console);
+				Console.SetIn(TextReader.Null);
 			}
 		}
 	}

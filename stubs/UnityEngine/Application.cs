@@ -117,6 +117,9 @@ namespace UnityEngine
 	{
 		private static readonly Stopwatch s_sinceStartup = Stopwatch.StartNew();
 
+		/// <summary>Frames run so far: each GameObject.Step is one.</summary>
+		public static int frameCount { get; internal set; }
+
 		/// <summary>Seconds since the stand-in was first used.</summary>
 		public static float realtimeSinceStartup
 		{

@@ -7,11 +7,25 @@ namespace UnityEngine
 {
 	public class GameObject : Object
 	{
+		private static readonly List<GameObject> s_live = new List<GameObject>();
 		private readonly List<Component> m_components = new List<Component>();
 
 		public GameObject(string name)
 		{
 			this.name = name;
+			lock (s_live)
+				s_live.Add(this);
+		}
+
+		/// <summary>The game objects not destroyed yet; there are no scenes here, so all are active.</summary>
+		internal static GameObject[] Live
+		{
+			get { lock (s_live) return s_live.ToArray(); }
+		}
+
+		internal Component[] Components
+		{
+			get { return m_components.ToArray(); }
 		}
 
 		public T AddComponent<T>() where T : Component, new()
@@ -43,6 +57,7 @@ namespace UnityEngine
 		/// </summary>
 		public void Step()
 		{
+			Time.frameCount++;
 			foreach (var component in m_components.ToArray())
 			{
 				if (component is MonoBehaviour behaviour && m_components.Contains(component))
@@ -58,6 +73,8 @@ namespace UnityEngine
 
 		internal void DestroyComponents()
 		{
+			lock (s_live)
+				s_live.Remove(this);
 			foreach (var component in m_components.ToArray())
 				RemoveComponent(component);
 		}
