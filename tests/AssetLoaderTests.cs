@@ -1,5 +1,7 @@
-// The asset loaders, with coroutines run by the ApplicationMgr of the start's game object.
+// The asset loaders, with coroutines run by the ApplicationMgr of the start's game object, and the
+// database records loaded from the shared dbf bundle.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -54,6 +56,29 @@ namespace Tests
 				Assert.Equal("Assets/Cards/Heroes/Jaina.txt", loadedPath);
 				Assert.Equal("mage", Encoding.UTF8.GetString(Assert.IsType<TextAsset>(loaded).bytes));
 				Assert.Equal(7, loadedData);
+			}
+		}
+	
+
+		[Fact]
+		public void CardAdditionRecordsLoadFromTheDbfBundleAndAreReadByFieldName()
+		{
+			using (var game = new Game())
+			{
+				using (ZipArchive bundle = ZipFile.Open(Path.Combine(game.DataPath, "dbf.unity3d"), ZipArchiveMode.Create))
+				using (var writer = new StreamWriter(bundle.CreateEntry("Assets/Game/DBF/CARD_ADDITION.asset").Open()))
+					writer.Write("{\"Records\": [{\"m_CardId\": 42}, {\"m_CardId\": 7}]}");
+
+				List<CardAdditionDbfRecord> records;
+				Assert.True(new CardAdditionDbfRecord().LoadRecordsFromAsset("Assets/Game/DBF/CARD_ADDITION.asset", out records));
+				Assert.Equal(new[] { 42, 7 }, records.ConvertAll(r => r.CardId));
+				Assert.Equal(42, records[0].GetVar("CARD_ID"));
+				records[1].SetVar("CARD_ID", 5);
+				Assert.Equal(5, records[1].CardId);
+				Assert.Null(records[1].GetVar("NAME"));
+
+				Assert.False(new CardAdditionDbfRecord().LoadRecordsFromAsset("Assets/Game/DBF/MISSING.asset", out records));
+				Assert.Empty(records);
 			}
 		}
 	}

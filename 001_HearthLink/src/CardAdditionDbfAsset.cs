@@ -7,10 +7,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Lanvinex.T5.Core.Utils;
-
-using PegasusCommon;
-
 public class CardAdditionDbfAsset: ScriptableObject
 {
 	public List<CardAdditionDbfRecord> Records = new List<CardAdditionDbfRecord>();

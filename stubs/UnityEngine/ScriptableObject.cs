@@ -1,0 +1,57 @@
+// Stand-in for the Unity engine's ScriptableObject and SerializeField, and for its serializer: the
+// fields the engine serializes (public ones and those marked SerializeField) are read from JSON.
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+
+namespace UnityEngine
+{
+	public class ScriptableObject : Object
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public class SerializeField : Attribute
+	{
+	}
+
+	internal static class Serialized
+	{
+		internal static object Read(JsonElement json, Type type)
+		{
+			if (type == typeof(string))
+				return json.GetString();
+			if (type.IsEnum)
+				return Enum.ToObject(type, json.GetInt64());
+			if (type.IsPrimitive)
+				return Convert.ChangeType(json.GetDouble(), type);
+			if (typeof(IList).IsAssignableFrom(type))
+			{
+				Type item = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
+				object[] items = json.EnumerateArray().Select(e => Read(e, item)).ToArray();
+				IList list = type.IsArray ? Array.CreateInstance(item, items.Length) : (IList)Activator.CreateInstance(type);
+				for (int i = 0; i < items.Length; i++)
+				{
+					if (type.IsArray)
+						list[i] = items[i];
+					else
+						list.Add(items[i]);
+				}
+				return list;
+			}
+			object value = Activator.CreateInstance(type, true);
+			for (Type declaring = type; declaring != null; declaring = declaring.BaseType)
+			{
+				foreach (FieldInfo field in declaring.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					JsonElement fieldJson;
+					if ((field.IsPublic || field.IsDefined(typeof(SerializeField))) && json.TryGetProperty(field.Name, out fieldJson))
+						field.SetValue(value, Read(fieldJson, field.FieldType));
+				}
+			}
+			return value;
+		}
+	}
+}
