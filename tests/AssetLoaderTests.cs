@@ -15,19 +15,14 @@ namespace Tests
 		[Fact]
 		public void NewAssetLoaderTurnsThePathIntoItsAssetsFormAndNamesItsBundle()
 		{
-			var logged = new StringWriter();
-			TextWriter console = Console.Out;
-			Console.SetOut(logged);
-			try
+			string logged;
+			using (var console = new ConsoleCapture())
 			{
 				NewAssetLoader.Get().LoadAsset("\\Cards\\Foo.txt", typeof(TextAsset), (path, asset, data) => { }, null);
-			}
-			finally
-			{
-				Console.SetOut(console);
+				logged = console.Text;
 			}
 			Assert.Same(NewAssetLoader.Get(), NewAssetLoader.Get());
-			Assert.Equal("AssetBundle for Assets/Cards/Foo.txt = Cards.unity3d", logged.ToString().Trim());
+			Assert.Equal("AssetBundle for Assets/Cards/Foo.txt = Cards.unity3d", logged.Trim());
 			Assert.Equal("Assets/Cards/Foo.txt", NewAssetLoader.SanitizeAssetPath("//Assets//Cards/Foo.txt"));
 		}
 

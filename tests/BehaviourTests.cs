@@ -26,34 +26,30 @@ namespace Tests
 				Assert.False(emitter.emit);
 			}
 		}
-	
 
 		[Fact]
 		public void HierarchyComparerSavesTheActiveObjectsOnSAndLogsBothCountsOnC()
 		{
-			TextWriter console = Console.Out;
-			var logged = new StringWriter();
-			Console.SetOut(logged);
-			try
+			using (var console = new ConsoleCapture())
+			using (var game = new Game())
 			{
-				using (var game = new Game())
+				try
 				{
 					game.GameObject.AddComponent<HierarchyComparer>();
 					Console.SetIn(new StringReader("s"));
-					game.RunFramesUntil(() => logged.ToString().Contains("Saved new hierarchy snapshot."));
-					int saved = int.Parse(Regex.Match(logged.ToString(), "GO count: (\\d+)").Groups[1].Value);
+					game.RunFramesUntil(() => console.Text.Contains("Saved new hierarchy snapshot."));
+					int saved = int.Parse(Regex.Match(console.Text, "GO count: (\\d+)").Groups[1].Value);
 
 					var added = new GameObject("added");
 					Console.SetIn(new StringReader("c"));
-					game.RunFramesUntil(() => logged.ToString().Contains("Current hierarchy"));
-					Assert.Contains($"Saved hierarchy GO count: {saved}. Current hierarchy GO count: {saved + 1}.", logged.ToString());
+					game.RunFramesUntil(() => console.Text.Contains("Current hierarchy"));
+					Assert.Contains($"Saved hierarchy GO count: {saved}. Current hierarchy GO count: {saved + 1}.", console.Text);
 					UnityEngine.Object.Destroy(added);
 				}
-			}
-			finally
-			{
-				Console.SetOut(console);
-				Console.SetIn(TextReader.Null);
+				finally
+				{
+					Console.SetIn(TextReader.Null);
+				}
 			}
 		}
 	}

@@ -10,30 +10,6 @@ namespace Tests
 {
 	public class KingSdkControllerTests
 	{
-		private sealed class ConsoleCapture : IDisposable
-		{
-			private readonly TextWriter m_out = Console.Out;
-			private readonly TextWriter m_error = Console.Error;
-			private readonly StringWriter m_text = new StringWriter();
-
-			public ConsoleCapture()
-			{
-				Console.SetOut(m_text);
-				Console.SetError(m_text);
-			}
-
-			public string Text
-			{
-				get { lock (m_text) return m_text.ToString(); }
-			}
-
-			public void Dispose()
-			{
-				Console.SetOut(m_out);
-				Console.SetError(m_error);
-			}
-		}
-
 		private static JsonElement Tracked(string text)
 		{
 			Match tracked = Regex.Match(text, "King SDK stand-in: track (.*)");

@@ -16,8 +16,8 @@ namespace Tests
 	{
 		private static Stats StatsOf(TelemetryEngine engine)
 		{
-			object service = typeof(TelemetryEngine).GetField("telemetryService", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine);
-			return (Stats)service.GetType().GetField("stats_", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+			var service = (IService)typeof(TelemetryEngine).GetField("telemetryService", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine);
+			return TelemetryServiceTests.StatsOf(service);
 		}
 
 		/// <summary>Takes connections on the ingest port and never answers them.</summary>

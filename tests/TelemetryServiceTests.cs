@@ -68,7 +68,7 @@ namespace Tests
 			return ServiceFactory.Create(options, handler);
 		}
 
-		private static Stats StatsOf(IService service)
+		internal static Stats StatsOf(IService service)
 		{
 			return (Stats)service.GetType().GetField("stats_", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
 		}
