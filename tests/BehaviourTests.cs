@@ -176,6 +176,24 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void ReadyStateTrackerCallsItsListenersWhenReadyOrAtOnce()
+		{
+			var calls = new List<object>();
+			Action<object> first = context => calls.Add("first:" + context);
+			Action<object> second = context => calls.Add("second:" + context);
+			var tracker = new Hearthstone.UI.Internal.ReadyStateTracker();
+			tracker.RegisterReadyListener(first, "a");
+			tracker.RegisterReadyListener(first, "b");
+			Assert.Empty(calls);
+			Assert.True(tracker.MarkAsReadyAndDispatch());
+			tracker.RegisterReadyListener(second, "c");
+			tracker.RemoveReadyListener(first);
+			tracker.ClearReadyFlag();
+			tracker.MarkAsReadyAndDispatch();
+			Assert.Equal(new object[] { "first:b", "second:c", "second:c" }, calls);
+		}
+
 		private static SortRibbon[] RibbonsOf(GameObject group)
 		{
 			return Array.FindAll(UnityEngine.Object.FindObjectsOfType<SortRibbon>(), r => r.transform.parent == group.transform);
