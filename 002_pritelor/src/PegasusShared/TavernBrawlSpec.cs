@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Lanvinex.Telemetry;
 
 namespace PegasusShared {
   public class TavernBrawlSpec : IProtoBuf {

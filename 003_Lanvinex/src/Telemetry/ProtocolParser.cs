@@ -101,6 +101,33 @@ namespace Lanvinex.Telemetry
 			stream.WriteByte((byte)value);
 		}
 
+		public static bool ReadBool(Stream stream)
+		{
+			return ReadUInt64(stream) != 0;
+		}
+
+		public static void WriteBool(Stream stream, bool value)
+		{
+			stream.WriteByte(value ? (byte)1 : (byte)0);
+		}
+
+		/// <summary>The bytes of the value as a varint.</summary>
+		public static uint SizeOfUInt64(ulong value)
+		{
+			uint size = 1;
+			while (value >= 0x80)
+			{
+				value >>= 7;
+				size++;
+			}
+			return size;
+		}
+
+		public static uint SizeOfUInt32(uint value)
+		{
+			return SizeOfUInt64(value);
+		}
+
 		public static byte[] ReadBytes(Stream stream)
 		{
 			return ReadExactly(stream, (int)ReadUInt32(stream));

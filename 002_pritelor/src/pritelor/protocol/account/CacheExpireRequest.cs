@@ -34,7 +34,7 @@ namespace pritelor.protocol.account {
     /// Repeated fields are freezable lists: writable while a builder owns this instance, and
     /// read-only once MakeReadOnly has run.
     /// </summary>
-    private pbc::PopsicleList<global::pritelor.protocol.AccountId> account_ = new pbc::PopsicleList<global::pritelor.protocol.AccountId>();
+    private pbc::PopsicleList<global::pritelor.protocol.account.AccountId> account_ = new pbc::PopsicleList<global::pritelor.protocol.account.AccountId>();
     private pbc::PopsicleList<global::pritelor.protocol.account.GameAccountHandle> gameAccount_ = new pbc::PopsicleList<global::pritelor.protocol.account.GameAccountHandle>();
     private pbc::PopsicleList<string> email_ = new pbc::PopsicleList<string>();
     /// <summary>
@@ -67,13 +67,13 @@ namespace pritelor.protocol.account {
     /// Returns the backing list directly; on a built message that list is frozen, so writes through
     /// it fail.
     /// </summary>
-    public scg::IList<global::pritelor.protocol.AccountId> AccountList {
+    public scg::IList<global::pritelor.protocol.account.AccountId> AccountList {
       get { return account_; }
     }
     public int AccountCount {
       get { return account_.Count; }
     }
-    public global::pritelor.protocol.AccountId GetAccount(int index) {
+    public global::pritelor.protocol.account.AccountId GetAccount(int index) {
       return account_[index];
     }
 
@@ -106,7 +106,7 @@ namespace pritelor.protocol.account {
     /// </summary>
     public override bool IsInitialized {
       get {
-        foreach (global::pritelor.protocol.AccountId element in AccountList) {
+        foreach (global::pritelor.protocol.account.AccountId element in AccountList) {
           if (!element.IsInitialized) return false;
         }
         foreach (global::pritelor.protocol.account.GameAccountHandle element in GameAccountList) {
@@ -142,7 +142,7 @@ namespace pritelor.protocol.account {
         if (size != -1) return size;
         
         size = 0;
-        foreach (global::pritelor.protocol.AccountId element in AccountList) {
+        foreach (global::pritelor.protocol.account.AccountId element in AccountList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
         }
         foreach (global::pritelor.protocol.account.GameAccountHandle element in GameAccountList) {
@@ -425,7 +425,7 @@ namespace pritelor.protocol.account {
             case 10: {
               // Each occurrence of a tag appends to the list, so repeated entries accumulate
               // rather than replace.
-              input.ReadMessageArray(tag, field_name, result.account_, global::pritelor.protocol.AccountId.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.account_, global::pritelor.protocol.account.AccountId.DefaultInstance, extensionRegistry);
               break;
             }
             case 18: {
@@ -446,7 +446,7 @@ namespace pritelor.protocol.account {
       /// Returns the writable backing list after copying, so edits through it change this builder's
       /// message directly.
       /// </summary>
-      public pbc::IPopsicleList<global::pritelor.protocol.AccountId> AccountList {
+      public pbc::IPopsicleList<global::pritelor.protocol.account.AccountId> AccountList {
         get { return PrepareBuilder().account_; }
       }
       /// <summary>
@@ -455,32 +455,32 @@ namespace pritelor.protocol.account {
       public int AccountCount {
         get { return result.AccountCount; }
       }
-      public global::pritelor.protocol.AccountId GetAccount(int index) {
+      public global::pritelor.protocol.account.AccountId GetAccount(int index) {
         return result.GetAccount(index);
       }
       /// <summary>
       /// Null values are rejected before the copy; an index outside the list fails in the list's
       /// indexer.
       /// </summary>
-      public Builder SetAccount(int index, global::pritelor.protocol.AccountId value) {
+      public Builder SetAccount(int index, global::pritelor.protocol.account.AccountId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.account_[index] = value;
         return this;
       }
-      public Builder SetAccount(int index, global::pritelor.protocol.AccountId.Builder builderForValue) {
+      public Builder SetAccount(int index, global::pritelor.protocol.account.AccountId.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.account_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddAccount(global::pritelor.protocol.AccountId value) {
+      public Builder AddAccount(global::pritelor.protocol.account.AccountId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.account_.Add(value);
         return this;
       }
-      public Builder AddAccount(global::pritelor.protocol.AccountId.Builder builderForValue) {
+      public Builder AddAccount(global::pritelor.protocol.account.AccountId.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.account_.Add(builderForValue.Build());
@@ -489,7 +489,7 @@ namespace pritelor.protocol.account {
       /// <summary>
       /// Appends the items from values after any existing entries, keeping their order.
       /// </summary>
-      public Builder AddRangeAccount(scg::IEnumerable<global::pritelor.protocol.AccountId> values) {
+      public Builder AddRangeAccount(scg::IEnumerable<global::pritelor.protocol.account.AccountId> values) {
         PrepareBuilder();
         result.account_.Add(values);
         return this;

@@ -14,12 +14,9 @@ using System.Collections.Generic;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 using Google.ProtocolBuffers.Descriptors;
-using Google.ProtocolBuffers.DescriptorProtos;
 using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
-using RpcSvcDescriptor = global::Google.ProtocolBuffers.Descriptors.ServiceDescriptor;
-using RpcMethodDescriptor = global::Google.ProtocolBuffers.Descriptors.MethodDescriptor;
 namespace pritelor.protocol.account
 {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

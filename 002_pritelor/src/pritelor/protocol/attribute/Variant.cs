@@ -147,9 +147,9 @@ namespace pritelor.protocol.attribute {
     /// Stays null until set. The getter substitutes EntityId.DefaultInstance, so callers never see
     /// null.
     /// </summary>
-    private pritelor.protocol.attribute.EntityId entityidValue_;
-    public pritelor.protocol.attribute.EntityId EntityidValue {
-      get { return entityidValue_ ?? pritelor.protocol.attribute.EntityId.DefaultInstance; }
+    private pritelor.protocol.EntityId entityidValue_;
+    public pritelor.protocol.EntityId EntityidValue {
+      get { return entityidValue_ ?? pritelor.protocol.EntityId.DefaultInstance; }
     }
     
     /// <summary>
@@ -567,7 +567,7 @@ namespace pritelor.protocol.attribute {
               // A repeated entity id is merged into the one already read rather than replacing it.
               // BuildPartial lets an incomplete entity id still parse, leaving completeness to
               // IsInitialized.
-              global::pritelor.protocol.attribute.EntityId.Builder subBuilder = global::pritelor.protocol.attribute.EntityId.CreateBuilder();
+              global::pritelor.protocol.EntityId.Builder subBuilder = global::pritelor.protocol.EntityId.CreateBuilder();
               if (result.hasEntityidValue) {
                 subBuilder.MergeFrom(EntityidValue);
               }
@@ -761,33 +761,33 @@ namespace pritelor.protocol.attribute {
       public bool HasEntityidValue {
         get { return result.hasEntityidValue; }
       }
-      public pritelor.protocol.attribute.EntityId EntityidValue {
+      public pritelor.protocol.EntityId EntityidValue {
         get { return result.EntityidValue; }
         set { SetEntityidValue(value); }
       }
-      public Builder SetEntityidValue(pritelor.protocol.attribute.EntityId value) {
+      public Builder SetEntityidValue(pritelor.protocol.EntityId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasEntityidValue = true;
         result.entityidValue_ = value;
         return this;
       }
-      public Builder SetEntityidValue(pritelor.protocol.attribute.EntityId.Builder builderForValue) {
+      public Builder SetEntityidValue(pritelor.protocol.EntityId.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasEntityidValue = true;
         result.entityidValue_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeEntityidValue(pritelor.protocol.attribute.EntityId value) {
+      public Builder MergeEntityidValue(pritelor.protocol.EntityId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // Merges only when an entity id other than the default instance is already present, so no
         // copy is built from the empty default. Otherwise the given value is stored by reference
         // as it is.
         if (result.hasEntityidValue &&
-            result.entityidValue_ != global::pritelor.protocol.attribute.EntityId.DefaultInstance) {
-          result.entityidValue_ = global::pritelor.protocol.attribute.EntityId.CreateBuilder(result.entityidValue_).MergeFrom(value).BuildPartial();
+            result.entityidValue_ != global::pritelor.protocol.EntityId.DefaultInstance) {
+          result.entityidValue_ = global::pritelor.protocol.EntityId.CreateBuilder(result.entityidValue_).MergeFrom(value).BuildPartial();
         } else {
           result.entityidValue_ = value;
         }

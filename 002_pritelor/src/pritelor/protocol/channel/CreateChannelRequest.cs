@@ -61,7 +61,7 @@ namespace pritelor.protocol.channel {
     /// </summary>
     public const int AgentIdentityFieldNumber = 1;
     private bool hasAgentIdentity;
-    private global::pritelor.protocol.channel.Identity agentIdentity_;
+    private global::pritelor.protocol.Identity agentIdentity_;
     
     public const int MemberStateFieldNumber = 2;
     private bool hasMemberState;
@@ -73,7 +73,7 @@ namespace pritelor.protocol.channel {
     
     public const int ChannelIdFieldNumber = 4;
     private bool hasChannelId;
-    private global::pritelor.protocol.channel.EntityId channelId_;
+    private global::pritelor.protocol.EntityId channelId_;
     
     public const int ObjectIdFieldNumber = 5;
     private bool hasObjectId;
@@ -85,7 +85,7 @@ namespace pritelor.protocol.channel {
     
     public const int LocalAgentFieldNumber = 6;
     private bool hasLocalAgent;
-    private global::pritelor.protocol.channel.EntityId localAgent_;
+    private global::pritelor.protocol.EntityId localAgent_;
     
     public const int LocalMemberStateFieldNumber = 7;
     private bool hasLocalMemberState;
@@ -111,8 +111,8 @@ namespace pritelor.protocol.channel {
     /// so callers can read nested members without null checks, but they still need HasAgentIdentity
     /// to know whether the field was sent.
     /// </summary>
-    public global::pritelor.protocol.channel.Identity AgentIdentity {
-      get { return agentIdentity_ ?? global::pritelor.protocol.channel.Identity.DefaultInstance; }
+    public global::pritelor.protocol.Identity AgentIdentity {
+      get { return agentIdentity_ ?? global::pritelor.protocol.Identity.DefaultInstance; }
     }
     
     public bool HasMemberState {
@@ -132,8 +132,8 @@ namespace pritelor.protocol.channel {
     public bool HasChannelId {
       get { return hasChannelId; }
     }
-    public global::pritelor.protocol.channel.EntityId ChannelId {
-      get { return channelId_ ?? global::pritelor.protocol.channel.EntityId.DefaultInstance; }
+    public global::pritelor.protocol.EntityId ChannelId {
+      get { return channelId_ ?? global::pritelor.protocol.EntityId.DefaultInstance; }
     }
     
     public bool HasObjectId {
@@ -151,8 +151,8 @@ namespace pritelor.protocol.channel {
     public bool HasLocalAgent {
       get { return hasLocalAgent; }
     }
-    public global::pritelor.protocol.channel.EntityId LocalAgent {
-      get { return localAgent_ ?? global::pritelor.protocol.channel.EntityId.DefaultInstance; }
+    public global::pritelor.protocol.EntityId LocalAgent {
+      get { return localAgent_ ?? global::pritelor.protocol.EntityId.DefaultInstance; }
     }
     
     public bool HasLocalMemberState {
@@ -565,7 +565,7 @@ namespace pritelor.protocol.channel {
             // first, because the existing value seeds the sub-builder. Setting the result through
             // the property also marks the field present.
             case 10: {
-              global::pritelor.protocol.channel.Identity.Builder subBuilder = global::pritelor.protocol.channel.Identity.CreateBuilder();
+              global::pritelor.protocol.Identity.Builder subBuilder = global::pritelor.protocol.Identity.CreateBuilder();
               if (result.hasAgentIdentity) {
                 subBuilder.MergeFrom(AgentIdentity);
               }
@@ -592,7 +592,7 @@ namespace pritelor.protocol.channel {
               break;
             }
             case 34: {
-              global::pritelor.protocol.channel.EntityId.Builder subBuilder = global::pritelor.protocol.channel.EntityId.CreateBuilder();
+              global::pritelor.protocol.EntityId.Builder subBuilder = global::pritelor.protocol.EntityId.CreateBuilder();
               if (result.hasChannelId) {
                 subBuilder.MergeFrom(ChannelId);
               }
@@ -607,7 +607,7 @@ namespace pritelor.protocol.channel {
               break;
             }
             case 50: {
-              global::pritelor.protocol.channel.EntityId.Builder subBuilder = global::pritelor.protocol.channel.EntityId.CreateBuilder();
+              global::pritelor.protocol.EntityId.Builder subBuilder = global::pritelor.protocol.EntityId.CreateBuilder();
               if (result.hasLocalAgent) {
                 subBuilder.MergeFrom(LocalAgent);
               }
@@ -634,7 +634,7 @@ namespace pritelor.protocol.channel {
       public bool HasAgentIdentity {
         get { return result.hasAgentIdentity; }
       }
-      public global::pritelor.protocol.channel.Identity AgentIdentity {
+      public global::pritelor.protocol.Identity AgentIdentity {
         get { return result.AgentIdentity; }
         set { SetAgentIdentity(value); }
       }
@@ -642,7 +642,7 @@ namespace pritelor.protocol.channel {
       /// This replaces any existing value without merging, and a null argument is rejected before
       /// the Builder copies its message.
       /// </summary>
-      public Builder SetAgentIdentity(global::pritelor.protocol.channel.Identity value) {
+      public Builder SetAgentIdentity(global::pritelor.protocol.Identity value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasAgentIdentity = true;
@@ -653,7 +653,7 @@ namespace pritelor.protocol.channel {
       /// This stores the result of calling Build on the given builder rather than the builder
       /// itself.
       /// </summary>
-      public Builder SetAgentIdentity(global::pritelor.protocol.channel.Identity.Builder builderForValue) {
+      public Builder SetAgentIdentity(global::pritelor.protocol.Identity.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasAgentIdentity = true;
@@ -665,14 +665,14 @@ namespace pritelor.protocol.channel {
       /// holds the shared default instance, the given value is stored directly instead. Either way
       /// the field ends up present.
       /// </summary>
-      public Builder MergeAgentIdentity(global::pritelor.protocol.channel.Identity value) {
+      public Builder MergeAgentIdentity(global::pritelor.protocol.Identity value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // Comparing against DefaultInstance by reference avoids building a copy of an empty value
         // just to merge into it.
         if (result.hasAgentIdentity &&
-            result.agentIdentity_ != global::pritelor.protocol.channel.Identity.DefaultInstance) {
-            result.agentIdentity_ = global::pritelor.protocol.channel.Identity.CreateBuilder(result.agentIdentity_).MergeFrom(value).BuildPartial();
+            result.agentIdentity_ != global::pritelor.protocol.Identity.DefaultInstance) {
+            result.agentIdentity_ = global::pritelor.protocol.Identity.CreateBuilder(result.agentIdentity_).MergeFrom(value).BuildPartial();
         } else {
           result.agentIdentity_ = value;
         }
@@ -781,18 +781,18 @@ namespace pritelor.protocol.channel {
       public bool HasChannelId {
         get { return result.hasChannelId; }
       }
-      public global::pritelor.protocol.channel.EntityId ChannelId {
+      public global::pritelor.protocol.EntityId ChannelId {
         get { return result.ChannelId; }
         set { SetChannelId(value); }
       }
-      public Builder SetChannelId(global::pritelor.protocol.channel.EntityId value) {
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasChannelId = true;
         result.channelId_ = value;
         return this;
       }
-      public Builder SetChannelId(global::pritelor.protocol.channel.EntityId.Builder builderForValue) {
+      public Builder SetChannelId(global::pritelor.protocol.EntityId.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasChannelId = true;
@@ -803,12 +803,12 @@ namespace pritelor.protocol.channel {
       /// When channel_id is already held, the two EntityId values are combined into one, because
       /// the field has a single value.
       /// </summary>
-      public Builder MergeChannelId(global::pritelor.protocol.channel.EntityId value) {
+      public Builder MergeChannelId(global::pritelor.protocol.EntityId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasChannelId &&
-            result.channelId_ != global::pritelor.protocol.channel.EntityId.DefaultInstance) {
-            result.channelId_ = global::pritelor.protocol.channel.EntityId.CreateBuilder(result.channelId_).MergeFrom(value).BuildPartial();
+            result.channelId_ != global::pritelor.protocol.EntityId.DefaultInstance) {
+            result.channelId_ = global::pritelor.protocol.EntityId.CreateBuilder(result.channelId_).MergeFrom(value).BuildPartial();
         } else {
           result.channelId_ = value;
         }
@@ -855,18 +855,18 @@ namespace pritelor.protocol.channel {
       public bool HasLocalAgent {
         get { return result.hasLocalAgent; }
       }
-      public global::pritelor.protocol.channel.EntityId LocalAgent {
+      public global::pritelor.protocol.EntityId LocalAgent {
         get { return result.LocalAgent; }
         set { SetLocalAgent(value); }
       }
-      public Builder SetLocalAgent(global::pritelor.protocol.channel.EntityId value) {
+      public Builder SetLocalAgent(global::pritelor.protocol.EntityId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasLocalAgent = true;
         result.localAgent_ = value;
         return this;
       }
-      public Builder SetLocalAgent(global::pritelor.protocol.channel.EntityId.Builder builderForValue) {
+      public Builder SetLocalAgent(global::pritelor.protocol.EntityId.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasLocalAgent = true;
@@ -877,12 +877,12 @@ namespace pritelor.protocol.channel {
       /// local_agent is merged through a copy of the held value, so an EntityId that other messages
       /// also hold is not altered.
       /// </summary>
-      public Builder MergeLocalAgent(global::pritelor.protocol.channel.EntityId value) {
+      public Builder MergeLocalAgent(global::pritelor.protocol.EntityId value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasLocalAgent &&
-            result.localAgent_ != global::pritelor.protocol.channel.EntityId.DefaultInstance) {
-            result.localAgent_ = global::pritelor.protocol.channel.EntityId.CreateBuilder(result.localAgent_).MergeFrom(value).BuildPartial();
+            result.localAgent_ != global::pritelor.protocol.EntityId.DefaultInstance) {
+            result.localAgent_ = global::pritelor.protocol.EntityId.CreateBuilder(result.localAgent_).MergeFrom(value).BuildPartial();
         } else {
           result.localAgent_ = value;
         }

@@ -116,7 +116,7 @@ namespace pritelor.protocol.channel {
     /// list means the field is absent.
     /// </summary>
     private pbc::PopsicleList<global::pritelor.protocol.EntityId> friendAccountId_ = new pbc::PopsicleList<global::pritelor.protocol.EntityId>();
-    public pbc::IList<global::pritelor.protocol.EntityId> FriendAccountIdList {
+    public scg::IList<global::pritelor.protocol.EntityId> FriendAccountIdList {
       get { return friendAccountId_; }
     }
     public int FriendAccountIdCount {

@@ -1,0 +1,22 @@
+/*
+ * The static holder of the pritelor.protocol.friends package descriptor that its messages read (null: the lite runtime has none).
+ */
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+namespace pritelor.protocol.friends {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static class FriendsService {
+    internal static readonly object Descriptor;
+    static FriendsService() {
+      Descriptor = null;
+    }
+  }
+  
+}
+
+#endregion Designer generated code
