@@ -76,7 +76,7 @@ namespace UnityEngine
 				foreach (var field in type.GetFields(fields))
 				{
 					// The engine copies the fields it serializes; its own components keep all their state.
-					if (!field.IsPublic && !field.IsDefined(typeof(SerializeField), false) && type.Assembly != typeof(Object).Assembly)
+					if (!Serialized.IsSerialized(field) && type.Assembly != typeof(Object).Assembly)
 						continue;
 					object value = field.GetValue(source);
 					if (value is Object reference && copies.TryGetValue(reference, out Object copied))

@@ -19,6 +19,12 @@ namespace UnityEngine
 
 	internal static class Serialized
 	{
+		/// <summary>The engine serializes public fields and those marked SerializeField.</summary>
+		internal static bool IsSerialized(FieldInfo field)
+		{
+			return field.IsPublic || field.IsDefined(typeof(SerializeField));
+		}
+
 		internal static object Read(JsonElement json, Type type)
 		{
 			if (type == typeof(string))
@@ -47,7 +53,7 @@ namespace UnityEngine
 				foreach (FieldInfo field in declaring.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					JsonElement fieldJson;
-					if ((field.IsPublic || field.IsDefined(typeof(SerializeField))) && json.TryGetProperty(field.Name, out fieldJson))
+					if (IsSerialized(field) && json.TryGetProperty(field.Name, out fieldJson))
 						field.SetValue(value, Read(fieldJson, field.FieldType));
 				}
 			}
