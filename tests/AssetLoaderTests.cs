@@ -13,17 +13,34 @@ namespace Tests
 	public class AssetLoaderTests
 	{
 		[Fact]
-		public void NewAssetLoaderTurnsThePathIntoItsAssetsFormAndNamesItsBundle()
+		public void NewAssetLoaderLoadsFromTheBundleOfTheAssetsFolderBelowTheDataFolder()
 		{
-			string logged;
-			using (var console = new ConsoleCapture())
+			using (var game = new Game())
 			{
-				NewAssetLoader.Get().LoadAsset("\\Cards\\Foo.txt", typeof(TextAsset), (path, asset, data) => { }, null);
-				logged = console.Text;
+				using (ZipArchive bundle = ZipFile.Open(Path.Combine(game.DataPath, "Cards.unity3d"), ZipArchiveMode.Create))
+				{
+					foreach (string name in new[] { "Alpha", "Beta" })
+						using (var writer = new StreamWriter(bundle.CreateEntry("Assets/Cards/" + name + ".txt").Open()))
+							writer.Write(name.ToLower());
+				}
+
+				var loaded = new Dictionary<string, string>();
+				string logged;
+				using (var console = new ConsoleCapture())
+				{
+					foreach (string path in new[] { "\\Cards\\Alpha.txt", "/Cards/Beta.txt" })
+						NewAssetLoader.Get().LoadAsset(path, typeof(TextAsset), (assetPath, asset, data) =>
+							loaded[assetPath] = Encoding.UTF8.GetString(((TextAsset)asset).bytes), null);
+					game.RunFramesUntil(() => loaded.Count == 2);
+					logged = console.Text;
+				}
+
+				Assert.Same(NewAssetLoader.Get(), NewAssetLoader.Get());
+				Assert.Contains("AssetBundle for Assets/Cards/Alpha.txt = Cards.unity3d", logged);
+				Assert.Equal("alpha", loaded["Assets/Cards/Alpha.txt"]);
+				Assert.Equal("beta", loaded["Assets/Cards/Beta.txt"]);
+				Assert.Equal("Assets/Cards/Foo.txt", NewAssetLoader.SanitizeAssetPath("//Assets//Cards/Foo.txt"));
 			}
-			Assert.Same(NewAssetLoader.Get(), NewAssetLoader.Get());
-			Assert.Equal("AssetBundle for Assets/Cards/Foo.txt = Cards.unity3d", logged.Trim());
-			Assert.Equal("Assets/Cards/Foo.txt", NewAssetLoader.SanitizeAssetPath("//Assets//Cards/Foo.txt"));
 		}
 
 		[Fact]

@@ -36,6 +36,8 @@ namespace Tests
 			Environment.SetEnvironmentVariable("LANVINEX_INGEST_URL", IngestPrefix.TrimEnd('/'));
 			// The engine is one per process; each game of the tests starts a new one.
 			typeof(TelemetryEngine).GetField("singleton", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+			// So is the asset loader, rooted at the data folder it starts with.
+			typeof(NewAssetLoader).GetField("s_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 			GameObject = Start.Program.CreateGame();
 		}
 

@@ -1,5 +1,5 @@
 /*
- * Loader implementation that NewAssetLoader uses by default; its LoadAsset has an empty body.
+ * Loader implementation that NewAssetLoader uses in the editor; its LoadAsset has an empty body.
  */
 using System;
 

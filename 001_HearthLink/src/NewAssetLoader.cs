@@ -1,7 +1,7 @@
 /*
  * Turns an asset path into an Assets/-rooted form, logs which bundle file that path maps to, and
  * passes the request to one shared loader implementation. The constructor sets that implementation
- * to the editor one.
+ * to the editor one in the editor, and otherwise to the bundle-file one rooted at the data folder.
  */
 using System;
 using UnityEngine;
@@ -16,7 +16,11 @@ public class NewAssetLoader
 
 	public NewAssetLoader()
 	{
+#if UNITY_EDITOR
 		m_impl = new AssetLoaderEditorImpl();
+#else
+		m_impl = new AssetLoaderBundleFileImpl(Application.dataPath);
+#endif
 	}
 
 	/// <summary>
