@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine's ScriptableObject and SerializeField, and for its serializer: the
-// fields the engine serializes (public ones and those marked SerializeField) are read from JSON.
+// Stand-in for the Unity engine's ScriptableObject, SerializeField and FormerlySerializedAs, and for
+// its serializer: the fields the engine serializes (public ones and those marked SerializeField) are
+// read from JSON.
 using System;
 using System.Collections;
 using System.Linq;
@@ -59,5 +60,20 @@ namespace UnityEngine
 			}
 			return value;
 		}
+	}
+}
+
+namespace UnityEngine.Serialization
+{
+	/// <summary>Names the field's former name, under which older data may still hold its value.</summary>
+	[AttributeUsage(AttributeTargets.Field)]
+	public class FormerlySerializedAsAttribute : Attribute
+	{
+		public FormerlySerializedAsAttribute(string oldName)
+		{
+			this.oldName = oldName;
+		}
+
+		public string oldName { get; }
 	}
 }
