@@ -5,12 +5,15 @@
  */
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 
 public class AssetLoaderBundleFileImpl : IAssetLoaderImpl
 {
 	private string m_rootAssetBundlePath;
+
+	private static Dictionary<string, AssetBundle> s_loadedAssetBundles = new Dictionary<string, AssetBundle>();
 
 	public AssetLoaderBundleFileImpl(string rootAssetBundlePath)
 	{
@@ -51,6 +54,12 @@ public class AssetLoaderBundleFileImpl : IAssetLoaderImpl
 
 	public static AssetBundle GetAssetBundle(string assetBundlePath)
 	{
-		return AssetBundle.LoadFromFile(assetBundlePath);
+		AssetBundle assetBundle;
+		if (!s_loadedAssetBundles.TryGetValue(assetBundlePath, out assetBundle) || assetBundle == null)
+		{
+			assetBundle = AssetBundle.LoadFromFile(assetBundlePath);
+			s_loadedAssetBundles[assetBundlePath] = assetBundle;
+		}
+		return assetBundle;
 	}
 }

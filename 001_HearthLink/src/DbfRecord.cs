@@ -38,6 +38,6 @@ public static class DbfShared
 	/// <summary>The bundle that holds the database assets: dbf.unity3d in the data folder.</summary>
 	public static AssetBundle GetAssetBundle()
 	{
-		return AssetBundle.LoadFromFile(Path.Combine(Application.dataPath, "dbf.unity3d"));
+		return AssetLoaderBundleFileImpl.GetAssetBundle(Path.Combine(Application.dataPath, "dbf.unity3d"));
 	}
 }
