@@ -83,13 +83,18 @@ namespace Tests
 				var handler = Register(game);
 				var request = new HttpRequestMessage(System.Net.Http.HttpMethod.Post, "/api?ignored=1")
 				{
-					Content = new StringContent("name=a%20b%2Fc&n=1&n=2")
+					Content = new StringContent("name=a%20b%2Fc&n=1&n=2&city=M%C3%BCnchen")
 				};
 				game.Send(request);
 				Assert.Equal(HearthLink.HttpMethod.Post, handler.Method);
 				Assert.Equal("a b/c", handler.Query["name"]);
 				Assert.Equal("2", handler.Query["n"]);
+				Assert.Equal("M\u00fcnchen", handler.Query["city"]);
 				Assert.Null(handler.Query["ignored"]);
+
+				var empty = game.Send(new HttpRequestMessage(System.Net.Http.HttpMethod.Post, "/api") { Content = new StringContent("") });
+				Assert.Equal(HttpStatusCode.BadRequest, empty.StatusCode);
+				Assert.Null(handler.Query["name"]);
 			}
 		}
 

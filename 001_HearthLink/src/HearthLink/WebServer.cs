@@ -109,8 +109,12 @@ namespace HearthLink
                                 var queryData = streamReader.ReadToEnd().Split('&');
                                 foreach (var queryItem in queryData)
                                 {
+                                    if (queryItem.Length == 0)
+                                    {
+                                        continue;
+                                    }
                                     var keyValue = queryItem.Split('=');
-                                    queryCollection[keyValue[0]] = DecodeURL(keyValue[1]);
+                                    queryCollection[keyValue[0]] = keyValue.Length > 1 ? DecodeURL(keyValue[1]) : String.Empty;
                                 }
                             }
                         }
@@ -157,6 +161,13 @@ namespace HearthLink
             // "<dataPath>/Raw/WebAssets/site/index.html".
             url = string.Format("{0}/{1}/{2}", GetWebAssetsPath(), ResourceRootPath.Trim('/'), url.Trim('/'));
 
+            string assetsRoot = Path.GetFullPath(GetWebAssetsPath()).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            if (!Path.GetFullPath(url).StartsWith(assetsRoot, StringComparison.Ordinal))
+            {
+                onLoaded(new byte[0]);
+                yield break;
+            }
+
             if (!File.Exists(url))
             {
                 onLoaded(new byte[0]);
@@ -181,7 +192,7 @@ namespace HearthLink
         }
 
         /// <summary>
-        /// Each "%XY" becomes one char whose code is the hex value XY, and other chars are copied.
+        /// Each run of "%XY" sequences is read as UTF-8 bytes with the hex values XY, and other chars are copied.
         /// For example, "a%2Fb" decodes to "a/b".
         /// </summary>
         private static string DecodeURL(string encoded)
@@ -192,11 +203,17 @@ namespace HearthLink
                 char c = encoded[i];
                 if ( c == '%' )
                 {
-                    String cs = String.Empty + encoded[i + 1] + encoded[i + 2];
-                    int decodedChar = Convert.ToInt32(cs, 16);
-                    output.Append((char)decodedChar);
-                    // Skips the two hex digits just consumed.
-                    i += 2;
+                    var bytes = new List<byte>();
+                    do
+                    {
+                        String cs = String.Empty + encoded[i + 1] + encoded[i + 2];
+                        int decodedChar = Convert.ToInt32(cs, 16);
+                        bytes.Add((byte)decodedChar);
+                        i += 3;
+                    } while (i < encoded.Length && encoded[i] == '%');
+                    output.Append(Encoding.UTF8.GetString(bytes.ToArray()));
+                    // Steps back so the loop's increment lands on the first char after the run.
+                    i -= 1;
                 }
                 else
                 {
