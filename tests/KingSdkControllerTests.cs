@@ -12,7 +12,7 @@ namespace Tests
 	{
 		private static JsonElement Tracked(string text)
 		{
-			Match tracked = Regex.Match(text, "King SDK stand-in: track (.*)");
+			Match tracked = Regex.Match(text, "King SDK stand-in: track (.*)", RegexOptions.RightToLeft);
 			Assert.True(tracked.Success, "nothing tracked");
 			return JsonDocument.Parse(tracked.Groups[1].Value).RootElement;
 		}
@@ -65,6 +65,11 @@ namespace Tests
 				Assert.Equal("PartnerExternalStorePurchase", json.GetProperty("event").GetString());
 				Assert.Equal(300, json.GetProperty("depositAmount").GetInt32());
 				Assert.Equal("t-1", json.GetProperty("transactionId").GetString());
+
+				// 0.3f * 100 is a hair above 30 as a float.
+				Start.Program.Tracking.SendEvent_Sale("pack", "t-2", 0.3f, "EUR");
+				Start.Program.Frame(game.GameObject);
+				Assert.Equal(30, Tracked(console.Text).GetProperty("depositAmount").GetInt32());
 			}
 		}
 

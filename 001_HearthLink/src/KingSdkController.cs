@@ -290,7 +290,7 @@ public sealed class KingSdkController
 	{
 		m_pendingOperations.Enqueue(delegate()
 		{
-			int depositAmount = Mathf.CeilToInt(totalPrice * 100);
+			int depositAmount = (int)Math.Ceiling((decimal)totalPrice * 100);
 			string json = King.PartnerGeneric.Builder.PartnerExternalStorePurchase(m_currentCoreUserId.Value, 0, productId, 1, depositAmount, currencyCode, transactionId, string.Empty);
 
 			KingSdk.TrackingTrackEvent(json);

@@ -1,7 +1,6 @@
-// Stand-in for the Unity engine's Resources, TextAsset and Mathf: Resources.Load reads an asset of
+// Stand-in for the Unity engine's Resources and TextAsset: Resources.Load reads an asset of
 // <dataPath>/Resources, named without its last extension as the engine names it (ca-bundle.crt
 // for ca-bundle.crt.bytes), as a TextAsset.
-using System;
 using System.IO;
 
 namespace UnityEngine
@@ -35,14 +34,6 @@ namespace UnityEngine
 		public byte[] bytes
 		{
 			get { return m_bytes; }
-		}
-	}
-
-	public static class Mathf
-	{
-		public static int CeilToInt(float f)
-		{
-			return (int)Math.Ceiling(f);
 		}
 	}
 }
