@@ -80,7 +80,7 @@ namespace Lanvinex.Telemetry
 				// could not find a way to get this information through 
 				// .NET library
 				// http://stackoverflow.com/questions/336633/how-to-detect-windows-64-bit-platform-with-net
-				String val = System.Environment.OSVersion.Platform.ToString();
+				String val = System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432");
 
 				if (string.IsNullOrEmpty(val))
 				{
