@@ -44,6 +44,8 @@ namespace Lanvinex.Telemetry
         internal TelemetryEngine(ServiceOptions options, TelemetryHttpScript httpRequestHandler, int shutdownMs)
         {
             shutdownMs_ = shutdownMs;
+            httpHandler = httpRequestHandler;
+            telemetryService = ServiceFactory.Create(options, httpRequestHandler);
             // The reflection variant reads the executing assembly's name and version; the other
             // builds from the UnityPlatform name.
             if (options.AllowReflectionDefaults)
@@ -55,8 +57,6 @@ namespace Lanvinex.Telemetry
                 userAgent = GetUserAgentWithoutReflection();
             }
             shuttingDown_ = false;
-            httpHandler = httpRequestHandler;
-            telemetryService = ServiceFactory.Create(options, httpRequestHandler);
         }
 
         public static TelemetryEngine AttachToGameObject(UnityEngine.GameObject gameObject, ServiceOptions options = null, int flushPeriodMs = 1000, int shutdownMs = 3000)
@@ -293,15 +293,14 @@ namespace Lanvinex.Telemetry
         }
 
         /// <summary>
-        /// Write-only. The helpers adjust the passed context in place, and the same object is then
+        /// Write-only. The helpers adjust the passed context, and the context they return is then
         /// handed to the service.
         /// </summary>
         public Context DefaultContext
         {
             set
             {
-                AdjustContext(AdjustLocationInfo(value));
-                telemetryService.DefaultContext = value;
+                telemetryService.DefaultContext = AdjustContext(AdjustLocationInfo(value));
             }
         }
         /// <summary>
@@ -383,6 +382,8 @@ namespace Lanvinex.Telemetry
         private static Context AdjustLocationInfo(Context context)
         {
             if (initialLocationInfo_ == null) return context;
+            if (context == null)
+                context = new Context();
 
             var location = context.PlayerLocation; // IF they set it, we don't want to overwrite .
             if (location == null)
