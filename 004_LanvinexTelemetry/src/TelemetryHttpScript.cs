@@ -175,6 +175,11 @@ namespace Lanvinex.Telemetry
                 if (null == this.StartCoroutine(WaitForRequest(state)))
                 {
                     Logger.LogError("TelemetryHttpScript.SendRequest: StartCoroutine: failed");
+                    lock (active_)
+                    {
+                        active_.Remove(state);
+                    }
+                    state.www.Dispose();
                     const int badRequestStatus = 499;
                     HandleError(handler, "Failed to StartCoroutine for WWW transaction.", badRequestStatus);
                     return false;
@@ -186,6 +191,11 @@ namespace Lanvinex.Telemetry
                 // the exception type and message.
                 const int badRequestStatus = 499;
                 Dbg.ReportException(x);
+                lock (active_)
+                {
+                    active_.Remove(state);
+                }
+                state.www.Dispose();
                 HandleException(handler, x, badRequestStatus);
                 return false;
             }
@@ -458,6 +468,15 @@ namespace Lanvinex.Telemetry
                 // Yielding null resumes on the next frame, so completion is polled once per frame
                 // on the main thread.
                 yield return null;
+            }
+            bool pending;
+            lock (active_)
+            {
+                pending = active_.Contains(state);
+            }
+            if (!pending)
+            {
+                yield break;
             }
             if (ProcessResponse(state))
             {
