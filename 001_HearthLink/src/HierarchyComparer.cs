@@ -20,8 +20,8 @@ public class HierarchyComparer : MonoBehaviour
 		{
 			m_savedHierarchy.Clear();
 			// FindObjectsOfType skips inactive objects, so both counts cover active ones only.
-			GameObject[] array = Object.FindObjectsOfType<GameObject>();
-			foreach (GameObject item in array)
+			GameObject[] activeObjects = Object.FindObjectsOfType<GameObject>();
+			foreach (GameObject item in activeObjects)
 			{
 				m_savedHierarchy.Add(item);
 			}
@@ -29,8 +29,8 @@ public class HierarchyComparer : MonoBehaviour
 		}
 		if (Input.GetKeyDown(KeyCode.C))
 		{
-			GameObject[] array2 = Object.FindObjectsOfType<GameObject>();
-			Debug.Log($"Saved hierarchy GO count: {m_savedHierarchy.Count}. Current hierarchy GO count: {array2.Length}.");
+			GameObject[] currentObjects = Object.FindObjectsOfType<GameObject>();
+			Debug.Log($"Saved hierarchy GO count: {m_savedHierarchy.Count}. Current hierarchy GO count: {currentObjects.Length}.");
 		}
 	}
 }

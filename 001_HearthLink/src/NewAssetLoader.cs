@@ -41,17 +41,16 @@ public class NewAssetLoader
 	/// </summary>
 	public static string SanitizeAssetPath(string assetPath)
 	{
-		char[] trimChars = new char[1] { '/' };
-		string text = assetPath.Replace("\\", "/");
-		text = text.TrimStart(trimChars);
-		assetPath = ((!text.StartsWith("Assets/")) ? string.Format("Assets/{0}", text) : text);
+		string cleanPath = assetPath.Replace("\\", "/");
+		cleanPath = cleanPath.TrimStart('/');
+		assetPath = ((!cleanPath.StartsWith("Assets/")) ? string.Format("Assets/{0}", cleanPath) : cleanPath);
 		return assetPath.Replace("//", "/");
 	}
 
 	public void LoadAsset(string assetPath, Type type, AssetLoadedCallback callback, object callbackData)
 	{
-		string assetPath2 = SanitizeAssetPath(assetPath);
-		UnityEngine.Debug.LogFormat("AssetBundle for {0} = {1}", assetPath2, AssetLoaderBundleFileImpl.GetAssetBundlePath(assetPath2));
-		m_impl.LoadAsset(assetPath2, type, callback, callbackData);
+		string sanitizedPath = SanitizeAssetPath(assetPath);
+		UnityEngine.Debug.LogFormat("AssetBundle for {0} = {1}", sanitizedPath, AssetLoaderBundleFileImpl.GetAssetBundlePath(sanitizedPath));
+		m_impl.LoadAsset(sanitizedPath, type, callback, callbackData);
 	}
 }

@@ -103,22 +103,22 @@ namespace SpectatorProto
 		{
 			get
 			{
-				int num = memoizedSerializedSize;
-				if (num != -1)
+				int size = memoizedSerializedSize;
+				if (size != -1)
 				{
-					return num;
+					return size;
 				}
-				num = 0;
+				size = 0;
 				if (hasInviterGameAccountId)
 				{
-					num += pb::CodedOutputStream.ComputeMessageSize(1, InviterGameAccountId);
+					size += pb::CodedOutputStream.ComputeMessageSize(1, InviterGameAccountId);
 				}
 				if (hasJoinInfo)
 				{
-					num += pb::CodedOutputStream.ComputeMessageSize(2, JoinInfo);
+					size += pb::CodedOutputStream.ComputeMessageSize(2, JoinInfo);
 				}
-				memoizedSerializedSize = num;
-				return num;
+				memoizedSerializedSize = size;
+				return size;
 			}
 		}
 
@@ -343,10 +343,10 @@ namespace SpectatorProto
 				{
 					if (tag == 0 && fieldName != null)
 					{
-						int num = Array.BinarySearch(_inviteFieldNames, fieldName, StringComparer.Ordinal);
-						if (num >= 0)
+						int fieldOrdinal = Array.BinarySearch(_inviteFieldNames, fieldName, StringComparer.Ordinal);
+						if (fieldOrdinal >= 0)
 						{
-							tag = _inviteFieldTags[num];
+							tag = _inviteFieldTags[fieldOrdinal];
 						}
 						else
 						{

@@ -31,22 +31,22 @@ namespace Hearthstone.UI.Internal
 			{
 				m_listeners = new List<Listener>();
 			}
-			int num = -1;
+			int index = -1;
 			for (int i = 0; i < m_listeners.Count; i++)
 			{
 				// Delegates compare by target and method, so registering the same delegate again
 				// only replaces its context.
 				if (m_listeners[i].Action == listener)
 				{
-					num = i;
+					index = i;
 					break;
 				}
 			}
-			if (num >= 0)
+			if (index >= 0)
 			{
-				Listener value = m_listeners[num];
+				Listener value = m_listeners[index];
 				value.Context = context;
-				m_listeners[num] = value;
+				m_listeners[index] = value;
 			}
 			else
 			{

@@ -201,9 +201,9 @@ namespace Lanvinex
                   throw new global::Lanvinex.Telemetry.ProtocolBufferException("Read past max limit");
               }
             }
-            int num = stream.ReadByte();
+            int tag = stream.ReadByte();
 
-            if (num == -1)
+            if (tag == -1)
             {
               if (limit >= 0)
               {
@@ -216,7 +216,7 @@ namespace Lanvinex
             // One-byte keys: 42 is field 5 length-delimited (Reason), 56 is field 7 varint
             // (SessionId) and 64 is field 8 varint (ErrorCode). The same byte 64 means SessionId
             // in Disconnect, so keys cannot be shared between these messages.
-            switch (num)
+            switch (tag)
             {
               case 10:
                 instance.Name = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
@@ -248,7 +248,7 @@ namespace Lanvinex
               {
                 // Keys longer than one byte, or single-byte keys with no case above, are decoded
                 // here.
-                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)num, stream);
+                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)tag, stream);
                 switch (key.Field)
                 {
                   case 0:

@@ -169,9 +169,9 @@ namespace Lanvinex
                   throw new global::Lanvinex.Telemetry.ProtocolBufferException("Read past max limit");
               }
             }
-            int num = stream.ReadByte();
+            int tag = stream.ReadByte();
 
-            if (num == -1)
+            if (tag == -1)
             {
               if (limit >= 0)
               {
@@ -184,7 +184,7 @@ namespace Lanvinex
             // One-byte keys: 42 is field 5 length-delimited (Address6) and 48 is field 6 varint
             // (SessionId). Disconnect and ConnectFail instead use 50 for Address6, so the
             // numbering is specific to this message.
-            switch (num)
+            switch (tag)
             {
               case 10:
                 instance.Name = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
@@ -207,7 +207,7 @@ namespace Lanvinex
               default:
               {
                 // Decodes keys that span more than one byte or match no case above.
-                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)num, stream);
+                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)tag, stream);
                 switch (key.Field)
                 {
                   case 0:

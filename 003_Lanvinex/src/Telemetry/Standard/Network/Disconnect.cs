@@ -228,9 +228,9 @@ namespace Lanvinex
                   throw new global::Lanvinex.Telemetry.ProtocolBufferException("Read past max limit");
               }
             }
-            int num = stream.ReadByte();
+            int tag = stream.ReadByte();
 
-            if (num == -1)
+            if (tag == -1)
             {
               if (limit >= 0)
               {
@@ -243,7 +243,7 @@ namespace Lanvinex
             // Each case is a whole one-byte key. 10 is field 1 length-delimited, 24 is field 3
             // varint and 50 is field 6 length-delimited. Address6 is field 6 here but field 5 in
             // ConnectSuccess.
-            switch (num)
+            switch (tag)
             {
               case 10:
                 instance.Name = global::Lanvinex.Telemetry.ProtocolParser.ReadString(stream);
@@ -280,7 +280,7 @@ namespace Lanvinex
               {
                 // Keys longer than one byte, and single-byte keys that no case above matches, are
                 // decoded here.
-                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)num, stream);
+                global::Lanvinex.Telemetry.Key key = global::Lanvinex.Telemetry.ProtocolParser.ReadKey((byte)tag, stream);
                 switch (key.Field)
                 {
                   case 0:
