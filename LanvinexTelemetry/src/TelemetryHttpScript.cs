@@ -175,11 +175,7 @@ namespace Lanvinex.Telemetry
                 if (null == this.StartCoroutine(WaitForRequest(state)))
                 {
                     Logger.LogError("TelemetryHttpScript.SendRequest: StartCoroutine: failed");
-                    lock (active_)
-                    {
-                        active_.Remove(state);
-                    }
-                    state.www.Dispose();
+                    Abandon(state);
                     const int badRequestStatus = 499;
                     HandleError(handler, "Failed to StartCoroutine for WWW transaction.", badRequestStatus);
                     return false;
@@ -191,16 +187,25 @@ namespace Lanvinex.Telemetry
                 // the exception type and message.
                 const int badRequestStatus = 499;
                 Dbg.ReportException(x);
-                lock (active_)
-                {
-                    active_.Remove(state);
-                }
-                state.www.Dispose();
+                Abandon(state);
                 HandleException(handler, x, badRequestStatus);
                 return false;
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Takes a request whose coroutine did not start out of the active list and disposes its
+        /// transfer, so it no longer counts toward MaxConnections.
+        /// </summary>
+        private void Abandon(WwwState state)
+        {
+            lock (active_)
+            {
+                active_.Remove(state);
+            }
+            state.www.Dispose();
         }
 
         public void Shutdown(bool cancel = false)
