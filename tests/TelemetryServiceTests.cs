@@ -145,6 +145,20 @@ namespace Tests
 			var info = new IdentifierInfo();
 			info.Deserialize(new MemoryStream(identifier.Value.Skip(1).ToArray()));
 			Assert.False(string.IsNullOrEmpty(info.DeviceId));
+
+			// The caller's batch, connection and user-agent settings hold in the service's copy.
+			var options = new ServiceOptions(false) { Host = TelemetryServer.LOCAL, UseSsl = false, BatchTimeout = 0 };
+			options.DefaultContext.Program = new Context.ProgramInfo { Id = "test-program", Name = "Game", Version = "1.2" };
+			options.MinBatchSize = 3;
+			options.HttpConnectionStyle = HttpConnectionStyle.CONNECTION_KEEP_ALIVE;
+			var singles = new RecordingHandler();
+			service = ServiceFactory.Create(options, singles);
+			service.Enqueue(new Disconnect { Name = "a" });
+			service.Enqueue(new Disconnect { Name = "b" });
+			service.Process();
+			Assert.Equal(2, singles.Requests.Count);
+			Assert.Equal("keep-alive", singles.Requests[0].Headers["Connection"]);
+			Assert.StartsWith(new StandardPlatform().Name + "/", singles.Requests[0].Headers["User-Agent"]);
 		}
 
 		[Fact]

@@ -369,9 +369,8 @@ namespace Lanvinex.Telemetry
         private static ServiceOptions CloneOptions(ServiceOptions options)
         {
             // Builds a copy of the caller's options so the caller's later changes do not affect
-            // the service. Any property not assigned below keeps the value a new
-            // ServiceOptions(true) starts with.
-            ServiceOptions options_ = new ServiceOptions(true /*isClient*/);
+            // the service. The read-only AllowReflectionDefaults is carried by the constructor.
+            ServiceOptions options_ = new ServiceOptions(options == null || options.AllowReflectionDefaults);
 
             // A fresh Context is always created, so the copy never shares the caller's
             // DefaultContext object, even when the caller had none.
@@ -395,8 +394,7 @@ namespace Lanvinex.Telemetry
                 }
                 options_.DontSendMoreWhenRetrying = options.DontSendMoreWhenRetrying;
                 options_.Host = options.Host;
-                // IsClient is taken from the source, replacing the true passed to the constructor
-                // above.
+                // IsClient is taken from the source, replacing the constructor's default of true.
                 options_.IsClient = options.IsClient;
                 // Logger, Platform and HttpRequestHandler are object references and stay shared
                 // with the caller.
@@ -404,6 +402,8 @@ namespace Lanvinex.Telemetry
                 options_.Platform = options.Platform;
                 options_.HttpRequestHandler = options.HttpRequestHandler;
                 options_.MaxBatchSize = options.MaxBatchSize;
+                options_.MinBatchSize = options.MinBatchSize;
+                options_.HttpConnectionStyle = options.HttpConnectionStyle;
                 options_.MaxPendingMessages = options.MaxPendingMessages;
                 options_.MaxQueueSize = options.MaxQueueSize;
                 options_.MaxRetryCount = options.MaxRetryCount;
